@@ -1,0 +1,2 @@
+namespace Midra.Crestron.Logos.SplusLibrary.SettingsLib { }
+namespace Midra.Crestron.Logos.SplusLibrary.DeviceLib { }
